@@ -840,6 +840,348 @@ public sealed class ClubMetrics : pb::IMessage<ClubMetrics>
 
 }
 
+public sealed class SwingMetrics : pb::IMessage<SwingMetrics>
+    , pb::IBufferMessage
+{
+  private static readonly pb::MessageParser<SwingMetrics> _parser = new pb::MessageParser<SwingMetrics>(() => new SwingMetrics());
+  private pb::UnknownFieldSet _unknownFields;
+  private int _hasBits0;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public static pb::MessageParser<SwingMetrics> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::LaunchMonitor.Proto.LaunchMonitorReflection.Descriptor.MessageTypes[29]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public SwingMetrics() {
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public SwingMetrics(SwingMetrics other) : this() {
+    _hasBits0 = other._hasBits0;
+    backSwingStartTime_ = other.backSwingStartTime_;
+    downSwingStartTime_ = other.downSwingStartTime_;
+    impactTime_ = other.impactTime_;
+    followThroughEndTime_ = other.followThroughEndTime_;
+    endRecordingTime_ = other.endRecordingTime_;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public SwingMetrics Clone() {
+    return new SwingMetrics(this);
+  }
+
+  /// <summary>Field number for the "back_swing_start_time" field.</summary>
+  public const int BackSwingStartTimeFieldNumber = 1;
+
+  private uint backSwingStartTime_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public uint BackSwingStartTime {
+    get { if ((_hasBits0 & 1) != 0) { return backSwingStartTime_; } else { return 0; } }
+    set {
+      _hasBits0 |= 1;
+      backSwingStartTime_ = value;
+    }
+  }
+  /// <summary>Gets whether the "back_swing_start_time" field is set</summary>
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public bool HasBackSwingStartTime {
+    get { return (_hasBits0 & 1) != 0; }
+  }
+  /// <summary>Clears the value of the "back_swing_start_time" field</summary>
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public void ClearBackSwingStartTime() {
+    _hasBits0 &= ~1;
+  }
+
+  /// <summary>Field number for the "down_swing_start_time" field.</summary>
+  public const int DownSwingStartTimeFieldNumber = 2;
+
+  private uint downSwingStartTime_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public uint DownSwingStartTime {
+    get { if ((_hasBits0 & 2) != 0) { return downSwingStartTime_; } else { return 0; } }
+    set {
+      _hasBits0 |= 2;
+      downSwingStartTime_ = value;
+    }
+  }
+  /// <summary>Gets whether the "down_swing_start_time" field is set</summary>
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public bool HasDownSwingStartTime {
+    get { return (_hasBits0 & 2) != 0; }
+  }
+  /// <summary>Clears the value of the "down_swing_start_time" field</summary>
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public void ClearDownSwingStartTime() {
+    _hasBits0 &= ~2;
+  }
+
+  /// <summary>Field number for the "impact_time" field.</summary>
+  public const int ImpactTimeFieldNumber = 3;
+
+  private uint impactTime_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public uint ImpactTime {
+    get { if ((_hasBits0 & 4) != 0) { return impactTime_; } else { return 0; } }
+    set {
+      _hasBits0 |= 4;
+      impactTime_ = value;
+    }
+  }
+  /// <summary>Gets whether the "impact_time" field is set</summary>
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public bool HasImpactTime {
+    get { return (_hasBits0 & 4) != 0; }
+  }
+  /// <summary>Clears the value of the "impact_time" field</summary>
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public void ClearImpactTime() {
+    _hasBits0 &= ~4;
+  }
+
+  /// <summary>Field number for the "follow_through_end_time" field.</summary>
+  public const int FollowThroughEndTimeFieldNumber = 4;
+
+  private uint followThroughEndTime_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public uint FollowThroughEndTime {
+    get { if ((_hasBits0 & 8) != 0) { return followThroughEndTime_; } else { return 0; } }
+    set {
+      _hasBits0 |= 8;
+      followThroughEndTime_ = value;
+    }
+  }
+  /// <summary>Gets whether the "follow_through_end_time" field is set</summary>
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public bool HasFollowThroughEndTime {
+    get { return (_hasBits0 & 8) != 0; }
+  }
+  /// <summary>Clears the value of the "follow_through_end_time" field</summary>
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public void ClearFollowThroughEndTime() {
+    _hasBits0 &= ~8;
+  }
+
+  /// <summary>Field number for the "end_recording_time" field.</summary>
+  public const int EndRecordingTimeFieldNumber = 5;
+
+  private uint endRecordingTime_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public uint EndRecordingTime {
+    get { if ((_hasBits0 & 16) != 0) { return endRecordingTime_; } else { return 0; } }
+    set {
+      _hasBits0 |= 16;
+      endRecordingTime_ = value;
+    }
+  }
+  /// <summary>Gets whether the "end_recording_time" field is set</summary>
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public bool HasEndRecordingTime {
+    get { return (_hasBits0 & 16) != 0; }
+  }
+  /// <summary>Clears the value of the "end_recording_time" field</summary>
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public void ClearEndRecordingTime() {
+    _hasBits0 &= ~16;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as SwingMetrics);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public bool Equals(SwingMetrics other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (BackSwingStartTime != other.BackSwingStartTime) return false;
+    if (DownSwingStartTime != other.DownSwingStartTime) return false;
+    if (ImpactTime != other.ImpactTime) return false;
+    if (FollowThroughEndTime != other.FollowThroughEndTime) return false;
+    if (EndRecordingTime != other.EndRecordingTime) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (HasBackSwingStartTime) hash ^= BackSwingStartTime.GetHashCode();
+    if (HasDownSwingStartTime) hash ^= DownSwingStartTime.GetHashCode();
+    if (HasImpactTime) hash ^= ImpactTime.GetHashCode();
+    if (HasFollowThroughEndTime) hash ^= FollowThroughEndTime.GetHashCode();
+    if (HasEndRecordingTime) hash ^= EndRecordingTime.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+    output.WriteRawMessage(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (HasBackSwingStartTime) {
+      output.WriteRawTag(8);
+      output.WriteUInt32(BackSwingStartTime);
+    }
+    if (HasDownSwingStartTime) {
+      output.WriteRawTag(16);
+      output.WriteUInt32(DownSwingStartTime);
+    }
+    if (HasImpactTime) {
+      output.WriteRawTag(24);
+      output.WriteUInt32(ImpactTime);
+    }
+    if (HasFollowThroughEndTime) {
+      output.WriteRawTag(32);
+      output.WriteUInt32(FollowThroughEndTime);
+    }
+    if (HasEndRecordingTime) {
+      output.WriteRawTag(40);
+      output.WriteUInt32(EndRecordingTime);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    if (HasBackSwingStartTime) {
+      size += 1 + pb::CodedOutputStream.ComputeUInt32Size(BackSwingStartTime);
+    }
+    if (HasDownSwingStartTime) {
+      size += 1 + pb::CodedOutputStream.ComputeUInt32Size(DownSwingStartTime);
+    }
+    if (HasImpactTime) {
+      size += 1 + pb::CodedOutputStream.ComputeUInt32Size(ImpactTime);
+    }
+    if (HasFollowThroughEndTime) {
+      size += 1 + pb::CodedOutputStream.ComputeUInt32Size(FollowThroughEndTime);
+    }
+    if (HasEndRecordingTime) {
+      size += 1 + pb::CodedOutputStream.ComputeUInt32Size(EndRecordingTime);
+    }
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public void MergeFrom(SwingMetrics other) {
+    if (other == null) {
+      return;
+    }
+    if (other.HasBackSwingStartTime) {
+      BackSwingStartTime = other.BackSwingStartTime;
+    }
+    if (other.HasDownSwingStartTime) {
+      DownSwingStartTime = other.DownSwingStartTime;
+    }
+    if (other.HasImpactTime) {
+      ImpactTime = other.ImpactTime;
+    }
+    if (other.HasFollowThroughEndTime) {
+      FollowThroughEndTime = other.FollowThroughEndTime;
+    }
+    if (other.HasEndRecordingTime) {
+      EndRecordingTime = other.EndRecordingTime;
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+    input.ReadRawMessage(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+      switch (tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 8: {
+          BackSwingStartTime = input.ReadUInt32();
+          break;
+        }
+        case 16: {
+          DownSwingStartTime = input.ReadUInt32();
+          break;
+        }
+        case 24: {
+          ImpactTime = input.ReadUInt32();
+          break;
+        }
+        case 32: {
+          FollowThroughEndTime = input.ReadUInt32();
+          break;
+        }
+        case 40: {
+          EndRecordingTime = input.ReadUInt32();
+          break;
+        }
+      }
+    }
+  }
+
+}
 #endregion
 
 }

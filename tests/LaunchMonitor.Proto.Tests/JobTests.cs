@@ -172,7 +172,26 @@ public class JobTests {
   [Fact]
   public void Json() {
     var shot = Shot();
-    shot.Service = new LaunchMonitorService { ShotConfigRequest = new ShotConfigRequest { Altitude = 350F } };
+    shot.Service = new LaunchMonitorService {
+      StatusRequest = new StatusRequest(),
+      StatusResponse = new StatusResponse { State = new State { State_ = State.Types.StateType.InterferenceTest } },
+      WakeUpRequest = new WakeUpRequest(),
+      WakeUpResponse = new WakeUpResponse { Status = WakeUpResponse.Types.ResponseStatus.UnknownError },
+      TiltRequest = new TiltRequest(),
+      TiltResponse = new TiltResponse { Tilt = new Tilt { Roll = 0.5F } },
+      StartTiltCalRequest = new StartTiltCalibrationRequest(),
+      StartTiltCalResponse = new StartTiltCalibrationResponse { Status = StartTiltCalibrationResponse.Types.CalibrationStatus.Error },
+      ResetTiltCalRequest = new ResetTiltCalibrationRequest { ShouldReset = true },
+      ResetTiltCalResponse = new ResetTiltCalibrationResponse { Status = ResetTiltCalibrationResponse.Types.Status.CannotReset },
+      ShotConfigRequest = new ShotConfigRequest { Altitude = 350F, TeeRange = 2.5F },
+      ShotConfigResponse = new ShotConfigResponse { Success = false },
+    };
+    shot.Event.SubscribeRequest = new SubscribeRequest { Alerts = { new AlertMessage { Type = AlertType.ActivityStop, Interval = 5 } } };
+    shot.Event.SubscribeRespose = new SubscribeResponse {
+      AlertStatus = { new SubscribeResponse.Types.AlertStatusMessage { Type = new AlertMessage { Type = AlertType.ActivityStop } } },
+    };
+    shot.Event.SupportRequest = new AlertSupportRequest();
+    shot.Event.SupportResponse = new AlertSupportResponse { SupportedAlerts = { AlertType.LaunchMonitor }, VersionNumber = 1 };
     var json = JsonFormatter.Default.Format(shot);
     Assert.Contains("\"AlertNotification\": {", json);
     Assert.Contains("\"swingMetrics\": { \"backSwingStartTime\": 100,", json);

@@ -2394,6 +2394,7 @@ namespace LaunchMonitor.Proto {
     #endregion
 
   }
+
 }
 
 #endregion Designer generated code

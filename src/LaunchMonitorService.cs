@@ -2744,6 +2744,7 @@ public sealed partial class ShotConfigResponse : pb::IMessage<ShotConfigResponse
   }
 
 }
+
 #endregion
 
 #endregion Designer generated code

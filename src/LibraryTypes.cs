@@ -1182,6 +1182,7 @@ public sealed class SwingMetrics : pb::IMessage<SwingMetrics>
   }
 
 }
+
 #endregion
 
 }

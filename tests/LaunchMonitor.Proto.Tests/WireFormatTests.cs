@@ -4,13 +4,14 @@ using Google.Protobuf;
 using Google.Protobuf.Reflection;
 using LaunchMonitor.Proto;
 using Xunit;
-using static LaunchMonitor.Proto.Tests.JobTests;
+using static LaunchMonitor.Proto.Tests.RoundTripTests;
 using AlertType = LaunchMonitor.Proto.AlertNotification.Types.AlertType;
 
 namespace LaunchMonitor.Proto.Tests;
 
-// The rules that the jobs rest on.
-public class RuleTests {
+// The wire-format rules that the round trips rest on: presence, tags, packing, unknown data and
+// broken input.
+public class WireFormatTests {
   private static MessageDescriptor OwnDescriptor(System.Type type) =>
       (MessageDescriptor) type.GetProperty("Descriptor", BindingFlags.Public | BindingFlags.Static).GetValue(null);
 

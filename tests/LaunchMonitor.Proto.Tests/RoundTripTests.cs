@@ -5,8 +5,8 @@ using AlertType = LaunchMonitor.Proto.AlertNotification.Types.AlertType;
 
 namespace LaunchMonitor.Proto.Tests;
 
-// One test a job: each message travels in a WrapperProto, is written to bytes and read back.
-public class JobTests {
+// Each message travels in a WrapperProto, is written to bytes and read back.
+public class RoundTripTests {
   internal static WrapperProto RoundTrip(WrapperProto message) =>
       WrapperProto.Parser.ParseFrom(message.ToByteArray());
 

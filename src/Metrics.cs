@@ -260,12 +260,12 @@ public sealed partial class Metrics : pb::IMessage<Metrics>
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
-    if ((_hasBits0 & 1) != 0) {
+    if (HasShotId) {
       // Tag 8 is (1 << 3) | 0, which is field 1 as a varint.
       output.WriteRawTag(8);
       output.WriteUInt32(ShotId);
     }
-    if ((_hasBits0 & 2) != 0) {
+    if (HasShotType) {
       output.WriteRawTag(16);
       // The enum is written as its integer value, including values ShotType does not name.
       output.WriteEnum((int) ShotType);

@@ -201,13 +201,13 @@ public sealed partial class Tilt : pb::IMessage<Tilt>
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
-    if ((_hasBits0 & 1) != 0) {
+    if (HasRoll) {
       // Tag 13 is field 1 shifted left three bits, combined with wire type 5 (fixed 32-bit): (1 <<
       // 3) | 5.
       output.WriteRawTag(13);
       output.WriteFloat(Roll);
     }
-    if ((_hasBits0 & 2) != 0) {
+    if (HasPitch) {
       // Tag 21 is (2 << 3) | 5, which is field 2 as a fixed 32-bit value.
       output.WriteRawTag(21);
       output.WriteFloat(Pitch);
